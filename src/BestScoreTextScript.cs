@@ -1,0 +1,13 @@
+using UnityEngine;
+
+using UnityEngine.UI;
+
+public class BestScoreTextScript : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+		Text text = this.GetComponent<Text>();
+		// Appends the stored best score to the label text; shows 0 if none is saved.
+		text.text = text.text + "" + PlayerPrefs.GetInt("BestScore");
+	}
+}
