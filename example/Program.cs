@@ -26,7 +26,6 @@ public static class Program {
 		camera.SendMessage("LateUpdate");
 		Console.WriteLine($"{best.text}, {last.text}, fog {RenderSettings.fogColor}, camera {camera.transform.position}");
 
-		buttons.GetComponent<LoadSceneScript>().LoadScene("Play");
-		buttons.GetComponent<LoadSceneScript>().LoadScene("Play");
+		for (var i = 0; i < 4; i++) buttons.GetComponent<LoadSceneScript>().LoadScene("Play");
 	}
 }

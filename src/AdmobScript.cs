@@ -23,6 +23,7 @@ public class AdmobScript : MonoBehaviour {
 			if(this.playSceneLoadedCounter >= 2 &&
 			   this.playSceneLoadedCounter%2 == 0){
 				this.interstitial.Show();
+				RequestInterstitial();
 			}
 		}
 	}

@@ -20,6 +20,7 @@ namespace GoogleMobileAds.Api {
 		public void LoadAd(AdRequest request) => this.request = request;
 		public void Show() {
 			if (request != null) Console.WriteLine("Interstitial " + adUnitId);
+			request = null;
 		}
 	}
 }
